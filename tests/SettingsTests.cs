@@ -7,7 +7,7 @@ public class SettingsTests
     public void ReadsDefaultsAndSavesUserValues()
     {
         var settings = Settings.Default;
-        Assert.StartsWith("Pelridex.SyncML.OCPlatformProvider, Version=1.5.3.0", settings.PlatformProviderAssembly);
+        Assert.Equal("Pelridex.SyncML.OCPlatformProvider, Version=1.5.3.0, Culture=neutral, PublicKeyToken=52f279f7e3ee453b", settings.PlatformProviderAssembly);
         Assert.Equal("Pelridex.SyncML.OpenContacts.OCPlatformProvider", settings.PlatformProviderClass);
 
         settings.ChangeLogXMLToSifc = "Other.xsl";
